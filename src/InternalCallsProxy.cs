@@ -1,0 +1,1001 @@
+using System;
+using WinRTBridge;
+using Windows.UI.Core;
+using UnityEngine;
+namespace UnityEngineProxy
+{
+    public static partial class InternalCalls
+    {
+        /// <summary>
+        /// Every method in this part of the class has the same shape. It turns the target object
+        /// into its native pointer and calls the matching PInvokeCalls entry. A nonzero error slot
+        /// then becomes a thrown managed exception. Setters return nothing on success, and getters
+        /// return a string that is never null.
+        /// </summary>
+        public static void GUIText_Set_Custom_PropAlignment(object self, int paramValue)
+        {
+            // Zero means the native call reported no error. Any other value written here is a GC
+            // handle to an Exception object, and the managed side must free that handle.
+            long retVal_native = (long)0;
+            // A null self becomes IntPtr.Zero, so the native side decides what a missing target
+            // means. A non-null self that is not a UnityEngine.Object fails the cast with
+            // InvalidCastException before any native call is made. paramValue is passed through
+            // with no range check.
+            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAlignment(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            // This check must come straight after the call. On error the method throws and never
+            // returns, so a caller cannot observe partial success.
+            if (retVal_native != (long)0)
+            {
+                // The handle is resolved before it is freed. Once FreeRetainedGCHandledObject
+                // runs, the handle no longer leads to the exception, so swapping these two lines
+                // would lose the object. If the handle holds something other than an Exception,
+                // this cast throws InvalidCastException and the handle is never freed.
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                // The handle is freed before the throw because nothing after the throw can reach
+                // retVal_native again. Skipping this line keeps the exception object alive for as
+                // long as the handle is retained.
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                // Throwing an existing exception object resets its stack trace to this point. The
+                // trace therefore starts in this wrapper, not inside the native call.
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// Anchor uses the same pointer marshalling and error protocol as the alignment setter
+        /// above. paramValue is forwarded as a plain int, with no check that it is a valid anchor
+        /// value.
+        /// </summary>
+        public static void GUIText_Set_Custom_PropAnchor(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAnchor(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// Font size reaches the native side unchanged. Zero or negative sizes are not rejected
+        /// here, so any rejection comes back only as a thrown exception.
+        /// </summary>
+        public static void GUIText_Set_Custom_PropFontSize(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontSize(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// The style value is an int, and no mapping or validation happens in this wrapper.
+        /// </summary>
+        public static void GUIText_Set_Custom_PropFontStyle(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontStyle(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// This is the TextMesh counterpart of the GUIText font size setter. The two go to separate
+        /// native entries, so setting one never affects the other.
+        /// </summary>
+        public static void TextMesh_Set_Custom_PropFontSize(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropFontSize(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        public static void TextMesh_Set_Custom_PropFontStyle(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropFontStyle(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// TextMesh alignment and anchor are set by separate native calls. If a caller sets both
+        /// and the second call throws, the first value has already been sent.
+        /// </summary>
+        public static void TextMesh_Set_Custom_PropAlignment(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropAlignment(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        public static void TextMesh_Set_Custom_PropAnchor(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropAnchor(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// The render mode int is passed through unchanged. Any dependency between render mode and
+        /// the sorting settings below is handled on the native side, not here.
+        /// </summary>
+        public static void Canvas_Set_Custom_PropRenderMode(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropRenderMode(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// The sorting order is forwarded as given. Negative orders are not filtered in managed
+        /// code.
+        /// </summary>
+        public static void Canvas_Set_Custom_PropSortingOrder(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingOrder(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// The display index goes to the native call without a bounds check. An out-of-range index
+        /// can surface only as an exception from the error slot.
+        /// </summary>
+        public static void Canvas_Set_Custom_PropTargetDisplay(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropTargetDisplay(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// Unlike the other canvas setters, this value is named as a size, but it still travels as
+        /// a plain int with no conversion in the wrapper.
+        /// </summary>
+        public static void Canvas_Set_Custom_PropSortingGridNormalizedSize(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingGridNormalizedSize(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// The layer ID is passed as a raw int. No lookup or validation against existing layers
+        /// happens before the native call.
+        /// </summary>
+        public static void Canvas_Set_Custom_PropSortingLayerID(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingLayerID(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// The material count is not range-checked in managed code. Zero or negative counts reach
+        /// the native call unchanged.
+        /// </summary>
+        public static void CanvasRenderer_Set_Custom_PropMaterialCount(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropMaterialCount(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// This count is forwarded exactly like MaterialCount. No relation between the two counts
+        /// is enforced here, so keeping them consistent is left to the caller or the native side.
+        /// </summary>
+        public static void CanvasRenderer_Set_Custom_PropPopMaterialCount(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropPopMaterialCount(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// count goes to the native emitter exactly as given, with no lower or upper bound. A call
+        /// with count 0 still makes the native call and still reports errors through the same slot.
+        /// </summary>
+        public static void ParticleEmitter_CUSTOM_Emit2(object self, int count)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.ParticleEmitter_CUSTOM_Emit2(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, count, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// The particle render mode int is passed through unchanged.
+        /// </summary>
+        public static void ParticleRenderer_Set_Custom_PropParticleRenderMode(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.ParticleRenderer_Set_Custom_PropParticleRenderMode(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// The X and Y tile counts are set by two independent calls. A caller setting both makes
+        /// two native calls, and if the Y call throws, the X value has already been sent.
+        /// </summary>
+        public static void ParticleRenderer_Set_Custom_PropUvAnimationXTile(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.ParticleRenderer_Set_Custom_PropUvAnimationXTile(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// The Y tile count has no managed-side bound either. For example, 0 or -1 is forwarded as
+        /// is.
+        /// </summary>
+        public static void ParticleRenderer_Set_Custom_PropUvAnimationYTile(object self, int paramValue)
+        {
+            long retVal_native = (long)0;
+            InternalCalls.PInvokeCalls.ParticleRenderer_Set_Custom_PropUvAnimationYTile(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+        }
+        /// <summary>
+        /// Getters take no target object, so there is no pointer marshalling and no null-self case.
+        /// The native call receives only the error slot.
+        /// </summary>
+        public static String Application_Get_Custom_PropDataPath()
+        {
+            long retVal_native = (long)0;
+            // The string is received before the error slot is checked. On failure, any value in
+            // retValue is discarded and never reaches the caller.
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropDataPath(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            // Callers get "" instead of null, so a missing value and an empty value look the same
+            // from outside. Telling them apart requires calling PInvokeCalls directly.
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// This getter uses the same error-then-null rule as the data path. A path that comes back
+        /// null is returned as "" with Length 0, so combining it with a file name yields just that
+        /// file name.
+        /// </summary>
+        public static String Application_Get_Custom_PropStreamingAssetsPath()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropStreamingAssetsPath(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// Each call crosses into native code again because nothing is cached on the managed side.
+        /// Repeated reads cost one native call each.
+        /// </summary>
+        public static String Application_Get_Custom_PropPersistentDataPath()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropPersistentDataPath(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// The temporary cache path follows the same rule: it is never null, but it can be "".
+        /// </summary>
+        public static String Application_Get_Custom_PropTemporaryCachePath()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropTemporaryCachePath(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String Application_Get_Custom_PropSrcValue()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropSrcValue(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// The URL text is returned unparsed. An empty result is "" rather than null, so a Uri
+        /// constructor given it throws rather than receiving null.
+        /// </summary>
+        public static String Application_Get_Custom_PropAbsoluteURL()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropAbsoluteURL(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// The version text is passed back exactly as the native side produced it, with no parsing
+        /// or trimming here.
+        /// </summary>
+        public static String Application_Get_Custom_PropUnityVersion()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropUnityVersion(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String Application_Get_Custom_PropVersion()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropVersion(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// This getter can legitimately come back as "" when the native side has no value. Callers
+        /// must treat "" as "unknown" rather than as a real name.
+        /// </summary>
+        public static String Application_Get_Custom_PropInstallerName()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropInstallerName(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// The identifier string is returned as is. Because of the null-to-empty rule, "" is the
+        /// only form an absent identifier can take.
+        /// </summary>
+        public static String Application_Get_Custom_PropBundleIdentifier()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropBundleIdentifier(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String Application_Get_Custom_PropProductName()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropProductName(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String Application_Get_Custom_PropCompanyName()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropCompanyName(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// An absent project id arrives as "", and comparing it with null is always false.
+        /// </summary>
+        public static String Application_Get_Custom_PropCloudProjectId()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropCloudProjectId(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String Application_Get_Custom_PropWebSecurityHostUrl()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropWebSecurityHostUrl(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// System info strings go through the identical error protocol. A native failure surfaces
+        /// as an exception, never as a special string value.
+        /// </summary>
+        public static String SystemInfo_Get_Custom_PropOperatingSystem()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropOperatingSystem(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String SystemInfo_Get_Custom_PropProcessorType()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropProcessorType(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String SystemInfo_Get_Custom_PropGraphicsDeviceName()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceName(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String SystemInfo_Get_Custom_PropGraphicsDeviceVendor()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVendor(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String SystemInfo_Get_Custom_PropGraphicsDeviceVersion()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVersion(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// A null identifier from the native side is returned as "". Code that keys data on this
+        /// value must handle "" to avoid grouping every unknown device under one empty key.
+        /// </summary>
+        public static String SystemInfo_Get_Custom_PropDeviceUniqueIdentifier()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropDeviceUniqueIdentifier(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String SystemInfo_Get_Custom_PropDeviceName()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropDeviceName(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String SystemInfo_Get_Custom_PropDeviceModel()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropDeviceModel(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// Input text is read fresh on every call. Two reads can differ if the native value changed
+        /// in between.
+        /// </summary>
+        public static String Input_Get_Custom_PropInputString()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Input_Get_Custom_PropInputString(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// The composition text is read separately from the input string. The two calls are not
+        /// taken together, so they can reflect different moments.
+        /// </summary>
+        public static String Input_Get_Custom_PropCompositionString()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Input_Get_Custom_PropCompositionString(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// Folder getters return whatever path text the native side gives, with no existence check
+        /// and no trailing separator added.
+        /// </summary>
+        public static String Directory_Get_Custom_PropTemporaryFolder()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Directory_Get_Custom_PropTemporaryFolder(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// A null local folder comes back as "". Path operations built on it then resolve relative
+        /// to the current directory rather than failing on null.
+        /// </summary>
+        public static String Directory_Get_Custom_PropLocalFolder()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Directory_Get_Custom_PropLocalFolder(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String Directory_Get_Custom_PropRoamingFolder()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Directory_Get_Custom_PropRoamingFolder(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// Despite taking no arguments, this goes through the same getter path. A native failure
+        /// arrives as a thrown exception, and a null result becomes "".
+        /// </summary>
+        public static String LicenseInformation_CUSTOM_PurchaseApp()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.LicenseInformation_CUSTOM_PurchaseApp(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// An unavailable identifier is reported as "", never as null.
+        /// </summary>
+        public static String Application_CUSTOM_GetAdvertisingIdentifier()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_CUSTOM_GetAdvertisingIdentifier(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// The argument text is returned whole. Splitting it into separate arguments is left to the
+        /// caller.
+        /// </summary>
+        public static String Application_CUSTOM_GetAppArguments()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Application_CUSTOM_GetAppArguments(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String Profiler_Get_Custom_PropLogFile()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.Profiler_Get_Custom_PropLogFile(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// An absent tooltip is "" instead of null, so callers can use the result directly without
+        /// a null check.
+        /// </summary>
+        public static String GUI_CUSTOM_Internal_GetTooltip()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_GetTooltip(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String GUI_CUSTOM_Internal_GetMouseTooltip()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_GetMouseTooltip(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// When nothing has focus, the value can only be seen as "", because null never leaves this
+        /// method.
+        /// </summary>
+        public static String GUI_CUSTOM_GetNameOfFocusedControl()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.GUI_CUSTOM_GetNameOfFocusedControl(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// The copy buffer is returned unchanged apart from the null check, with no trimming or
+        /// newline normalisation here.
+        /// </summary>
+        public static String GUIUtility_Get_Custom_PropSystemCopyBuffer()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.GUIUtility_Get_Custom_PropSystemCopyBuffer(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// URL getters share the rule that "" stands for both "not set" and "set to empty".
+        /// </summary>
+        public static String UnityConnectSettings_Get_Custom_PropTestEventUrl()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.UnityConnectSettings_Get_Custom_PropTestEventUrl(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String UnityConnectSettings_Get_Custom_PropTestConfigUrl()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.UnityConnectSettings_Get_Custom_PropTestConfigUrl(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// When no device is loaded, the name can only be observed as "".
+        /// </summary>
+        public static String VRSettings_Get_Custom_PropLoadedDeviceName()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.VRSettings_Get_Custom_PropLoadedDeviceName(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        /// <summary>
+        /// The family string is read through its own native call, separate from the model string
+        /// below. A pair read back to back is not taken as one snapshot.
+        /// </summary>
+        public static String VRDevice_Get_Custom_PropFamily()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.VRDevice_Get_Custom_PropFamily(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+        public static String VRDevice_Get_Custom_PropModel()
+        {
+            long retVal_native = (long)0;
+            String retValue = InternalCalls.PInvokeCalls.VRDevice_Get_Custom_PropModel(out retVal_native);
+            if (retVal_native != (long)0)
+            {
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                throw __exception_cs;
+            }
+            if (retValue != null)
+                return retValue;
+            else
+                return "";
+        }
+    }
+}
