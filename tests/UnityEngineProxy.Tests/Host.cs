@@ -41,15 +41,18 @@ namespace UnityEngineProxy.Tests
                 Type type = parameters[i].ParameterType;
                 int number = 11 + i;
                 if (type == typeof(Type))
+                {
                     arguments[i] = typeof(object);
-                else if (type == typeof(IntPtr))
-                    arguments[i] = new IntPtr(number);
+                }
                 else if (type.IsPrimitive && type != typeof(bool))
-                    arguments[i] = Convert.ChangeType(number, type);
-                else if (type.IsValueType)
-                    arguments[i] = Activator.CreateInstance(type);
-                if (type == typeof(IntPtr) || (type.IsPrimitive && type != typeof(bool)))
+                {
+                    arguments[i] = type == typeof(IntPtr) ? new IntPtr(number) : Convert.ChangeType(number, type);
                     numbers.Add(number.ToString());
+                }
+                else if (type.IsValueType)
+                {
+                    arguments[i] = Activator.CreateInstance(type);
+                }
             }
             return arguments;
         }
