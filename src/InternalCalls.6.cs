@@ -588,7 +588,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
+			var returnValue =(/*Native to Runtime*/new IntPtr(__result));
 			return returnValue;
 		}
 

@@ -93,6 +93,11 @@ namespace UnityEngineProxy.Tests
             NativeEngine.SetResult(0, 0, "text/html");
             Assert.Equal("text/html", InternalCalls.UnityWebRequest_CUSTOM_GetRequestHeader(new object(), "Accept"));
             AssertRetainedCall("UnityWebRequest_CUSTOM_GetRequestHeader\\(HANDLE, \"Accept\"\\)");
+
+            // The engine answers the native address of the request's operation, an IntPtr.
+            NativeEngine.SetResult(0x6060, 0, null);
+            Assert.Equal(new IntPtr(0x6060), InternalCalls.UnityWebRequest_CUSTOM_InternalBegin(new object()));
+            AssertRetainedCall("UnityWebRequest_CUSTOM_InternalBegin\\(HANDLE\\)");
         }
 
         [Fact]
