@@ -16,25 +16,25 @@ namespace UnityEngineProxy
         {
             // Zero means the native call reported no error. Any other value written here is a GC
             // handle to an Exception object, and the managed side must free that handle.
-            long retVal_native = (long)0;
+            long __exception_native = 0;
             // A null self becomes IntPtr.Zero, so the native side decides what a missing target
             // means. A non-null self that is not a UnityEngine.Object fails the cast with
             // InvalidCastException before any native call is made. paramValue is passed through
             // with no range check.
-            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAlignment(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
+            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
             // This check must come straight after the call. On error the method throws and never
             // returns, so a caller cannot observe partial success.
-            if (retVal_native != (long)0)
+            if (__exception_native != 0)
             {
                 // The handle is resolved before it is freed. Once FreeRetainedGCHandledObject
                 // runs, the handle no longer leads to the exception, so swapping these two lines
                 // would lose the object. If the handle holds something other than an Exception,
                 // this cast throws InvalidCastException and the handle is never freed.
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
                 // The handle is freed before the throw because nothing after the throw can reach
-                // retVal_native again. Skipping this line keeps the exception object alive for as
-                // long as the handle is retained.
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                // __exception_native again. Skipping this line keeps the exception object alive for
+                // as long as the handle is retained.
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 // Throwing an existing exception object resets its stack trace to this point. The
                 // trace therefore starts in this wrapper, not inside the native call.
                 throw __exception_cs;
@@ -47,12 +47,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIText_Set_Custom_PropAnchor(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAnchor(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -62,12 +62,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIText_Set_Custom_PropFontSize(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontSize(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -76,12 +76,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void GUIText_Set_Custom_PropFontStyle(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontStyle(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.GUIText_Set_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -91,23 +91,23 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TextMesh_Set_Custom_PropFontSize(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropFontSize(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropFontSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
         public static void TextMesh_Set_Custom_PropFontStyle(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropFontStyle(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropFontStyle(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -117,23 +117,23 @@ namespace UnityEngineProxy
         /// </summary>
         public static void TextMesh_Set_Custom_PropAlignment(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropAlignment(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropAlignment(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
         public static void TextMesh_Set_Custom_PropAnchor(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropAnchor(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.TextMesh_Set_Custom_PropAnchor(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -143,12 +143,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Canvas_Set_Custom_PropRenderMode(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropRenderMode(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropRenderMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -158,12 +158,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Canvas_Set_Custom_PropSortingOrder(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingOrder(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingOrder(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -173,12 +173,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Canvas_Set_Custom_PropTargetDisplay(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropTargetDisplay(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropTargetDisplay(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -188,12 +188,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Canvas_Set_Custom_PropSortingGridNormalizedSize(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingGridNormalizedSize(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingGridNormalizedSize(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -203,12 +203,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void Canvas_Set_Custom_PropSortingLayerID(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingLayerID(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.Canvas_Set_Custom_PropSortingLayerID(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -218,12 +218,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void CanvasRenderer_Set_Custom_PropMaterialCount(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropMaterialCount(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropMaterialCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -233,12 +233,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void CanvasRenderer_Set_Custom_PropPopMaterialCount(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropPopMaterialCount(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.CanvasRenderer_Set_Custom_PropPopMaterialCount(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -248,12 +248,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleEmitter_CUSTOM_Emit2(object self, int count)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.ParticleEmitter_CUSTOM_Emit2(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, count, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.ParticleEmitter_CUSTOM_Emit2(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, count, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -262,12 +262,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleRenderer_Set_Custom_PropParticleRenderMode(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.ParticleRenderer_Set_Custom_PropParticleRenderMode(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.ParticleRenderer_Set_Custom_PropParticleRenderMode(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -277,12 +277,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleRenderer_Set_Custom_PropUvAnimationXTile(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.ParticleRenderer_Set_Custom_PropUvAnimationXTile(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.ParticleRenderer_Set_Custom_PropUvAnimationXTile(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -292,12 +292,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static void ParticleRenderer_Set_Custom_PropUvAnimationYTile(object self, int paramValue)
         {
-            long retVal_native = (long)0;
-            InternalCalls.PInvokeCalls.ParticleRenderer_Set_Custom_PropUvAnimationYTile(self != null ? (IntPtr)((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            InternalCalls.PInvokeCalls.ParticleRenderer_Set_Custom_PropUvAnimationYTile(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, paramValue, out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
         }
@@ -307,14 +307,14 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_Get_Custom_PropDataPath()
         {
-            long retVal_native = (long)0;
+            long __exception_native = 0;
             // The string is received before the error slot is checked. On failure, any value in
             // retValue is discarded and never reaches the caller.
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropDataPath(out retVal_native);
-            if (retVal_native != (long)0)
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropDataPath(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             // Callers get "" instead of null, so a missing value and an empty value look the same
@@ -331,12 +331,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_Get_Custom_PropStreamingAssetsPath()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropStreamingAssetsPath(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropStreamingAssetsPath(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -350,12 +350,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_Get_Custom_PropPersistentDataPath()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropPersistentDataPath(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropPersistentDataPath(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -368,12 +368,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_Get_Custom_PropTemporaryCachePath()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropTemporaryCachePath(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropTemporaryCachePath(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -383,12 +383,12 @@ namespace UnityEngineProxy
         }
         public static String Application_Get_Custom_PropSrcValue()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropSrcValue(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropSrcValue(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -402,12 +402,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_Get_Custom_PropAbsoluteURL()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropAbsoluteURL(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropAbsoluteURL(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -421,12 +421,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_Get_Custom_PropUnityVersion()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropUnityVersion(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropUnityVersion(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -436,12 +436,12 @@ namespace UnityEngineProxy
         }
         public static String Application_Get_Custom_PropVersion()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropVersion(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropVersion(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -455,12 +455,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_Get_Custom_PropInstallerName()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropInstallerName(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropInstallerName(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -474,12 +474,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_Get_Custom_PropBundleIdentifier()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropBundleIdentifier(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropBundleIdentifier(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -489,12 +489,12 @@ namespace UnityEngineProxy
         }
         public static String Application_Get_Custom_PropProductName()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropProductName(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropProductName(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -504,12 +504,12 @@ namespace UnityEngineProxy
         }
         public static String Application_Get_Custom_PropCompanyName()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropCompanyName(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropCompanyName(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -522,12 +522,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_Get_Custom_PropCloudProjectId()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropCloudProjectId(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropCloudProjectId(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -537,12 +537,12 @@ namespace UnityEngineProxy
         }
         public static String Application_Get_Custom_PropWebSecurityHostUrl()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropWebSecurityHostUrl(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_Get_Custom_PropWebSecurityHostUrl(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -556,12 +556,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String SystemInfo_Get_Custom_PropOperatingSystem()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropOperatingSystem(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropOperatingSystem(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -571,12 +571,12 @@ namespace UnityEngineProxy
         }
         public static String SystemInfo_Get_Custom_PropProcessorType()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropProcessorType(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropProcessorType(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -586,12 +586,12 @@ namespace UnityEngineProxy
         }
         public static String SystemInfo_Get_Custom_PropGraphicsDeviceName()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceName(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceName(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -601,12 +601,12 @@ namespace UnityEngineProxy
         }
         public static String SystemInfo_Get_Custom_PropGraphicsDeviceVendor()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVendor(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVendor(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -616,12 +616,12 @@ namespace UnityEngineProxy
         }
         public static String SystemInfo_Get_Custom_PropGraphicsDeviceVersion()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVersion(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropGraphicsDeviceVersion(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -635,12 +635,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String SystemInfo_Get_Custom_PropDeviceUniqueIdentifier()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropDeviceUniqueIdentifier(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropDeviceUniqueIdentifier(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -650,12 +650,12 @@ namespace UnityEngineProxy
         }
         public static String SystemInfo_Get_Custom_PropDeviceName()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropDeviceName(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropDeviceName(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -665,12 +665,12 @@ namespace UnityEngineProxy
         }
         public static String SystemInfo_Get_Custom_PropDeviceModel()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropDeviceModel(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.SystemInfo_Get_Custom_PropDeviceModel(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -684,12 +684,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Input_Get_Custom_PropInputString()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Input_Get_Custom_PropInputString(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Input_Get_Custom_PropInputString(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -703,12 +703,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Input_Get_Custom_PropCompositionString()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Input_Get_Custom_PropCompositionString(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Input_Get_Custom_PropCompositionString(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -722,12 +722,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Directory_Get_Custom_PropTemporaryFolder()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Directory_Get_Custom_PropTemporaryFolder(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Directory_Get_Custom_PropTemporaryFolder(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -741,12 +741,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Directory_Get_Custom_PropLocalFolder()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Directory_Get_Custom_PropLocalFolder(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Directory_Get_Custom_PropLocalFolder(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -756,12 +756,12 @@ namespace UnityEngineProxy
         }
         public static String Directory_Get_Custom_PropRoamingFolder()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Directory_Get_Custom_PropRoamingFolder(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Directory_Get_Custom_PropRoamingFolder(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -775,12 +775,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String LicenseInformation_CUSTOM_PurchaseApp()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.LicenseInformation_CUSTOM_PurchaseApp(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.LicenseInformation_CUSTOM_PurchaseApp(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -793,12 +793,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_CUSTOM_GetAdvertisingIdentifier()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_CUSTOM_GetAdvertisingIdentifier(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_CUSTOM_GetAdvertisingIdentifier(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -812,12 +812,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String Application_CUSTOM_GetAppArguments()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Application_CUSTOM_GetAppArguments(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Application_CUSTOM_GetAppArguments(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -827,12 +827,12 @@ namespace UnityEngineProxy
         }
         public static String Profiler_Get_Custom_PropLogFile()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.Profiler_Get_Custom_PropLogFile(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.Profiler_Get_Custom_PropLogFile(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -846,12 +846,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String GUI_CUSTOM_Internal_GetTooltip()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_GetTooltip(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_GetTooltip(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -861,12 +861,12 @@ namespace UnityEngineProxy
         }
         public static String GUI_CUSTOM_Internal_GetMouseTooltip()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_GetMouseTooltip(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.GUI_CUSTOM_Internal_GetMouseTooltip(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -880,12 +880,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String GUI_CUSTOM_GetNameOfFocusedControl()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.GUI_CUSTOM_GetNameOfFocusedControl(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.GUI_CUSTOM_GetNameOfFocusedControl(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -899,12 +899,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String GUIUtility_Get_Custom_PropSystemCopyBuffer()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.GUIUtility_Get_Custom_PropSystemCopyBuffer(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.GUIUtility_Get_Custom_PropSystemCopyBuffer(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -917,12 +917,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String UnityConnectSettings_Get_Custom_PropTestEventUrl()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.UnityConnectSettings_Get_Custom_PropTestEventUrl(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.UnityConnectSettings_Get_Custom_PropTestEventUrl(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -932,12 +932,12 @@ namespace UnityEngineProxy
         }
         public static String UnityConnectSettings_Get_Custom_PropTestConfigUrl()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.UnityConnectSettings_Get_Custom_PropTestConfigUrl(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.UnityConnectSettings_Get_Custom_PropTestConfigUrl(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -950,12 +950,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String VRSettings_Get_Custom_PropLoadedDeviceName()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.VRSettings_Get_Custom_PropLoadedDeviceName(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.VRSettings_Get_Custom_PropLoadedDeviceName(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -969,12 +969,12 @@ namespace UnityEngineProxy
         /// </summary>
         public static String VRDevice_Get_Custom_PropFamily()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.VRDevice_Get_Custom_PropFamily(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.VRDevice_Get_Custom_PropFamily(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
@@ -984,12 +984,12 @@ namespace UnityEngineProxy
         }
         public static String VRDevice_Get_Custom_PropModel()
         {
-            long retVal_native = (long)0;
-            String retValue = InternalCalls.PInvokeCalls.VRDevice_Get_Custom_PropModel(out retVal_native);
-            if (retVal_native != (long)0)
+            long __exception_native = 0;
+            String retValue = InternalCalls.PInvokeCalls.VRDevice_Get_Custom_PropModel(out __exception_native);
+            if (__exception_native != 0)
             {
-                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(retVal_native);
-                GCHandledObjects.FreeRetainedGCHandledObject(retVal_native);
+                Exception __exception_cs = (Exception)GCHandledObjects.GCHandleToObject(__exception_native);
+                GCHandledObjects.FreeRetainedGCHandledObject(__exception_native);
                 throw __exception_cs;
             }
             if (retValue != null)
