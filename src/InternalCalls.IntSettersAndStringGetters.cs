@@ -56,10 +56,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// Font size reaches the native side unchanged. Zero or negative sizes are not rejected
-        /// here, so any rejection comes back only as a thrown exception.
-        /// </summary>
         public static void GUIText_Set_Custom_PropFontSize(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -71,9 +67,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// The style value is an int, and no mapping or validation happens in this wrapper.
-        /// </summary>
         public static void GUIText_Set_Custom_PropFontStyle(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -85,10 +78,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// This is the TextMesh counterpart of the GUIText font size setter. The two go to separate
-        /// native entries, so setting one never affects the other.
-        /// </summary>
         public static void TextMesh_Set_Custom_PropFontSize(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -111,10 +100,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// TextMesh alignment and anchor are set by separate native calls. If a caller sets both
-        /// and the second call throws, the first value has already been sent.
-        /// </summary>
         public static void TextMesh_Set_Custom_PropAlignment(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -137,10 +122,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// The render mode int is passed through unchanged. Any dependency between render mode and
-        /// the sorting settings below is handled on the native side, not here.
-        /// </summary>
         public static void Canvas_Set_Custom_PropRenderMode(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -152,10 +133,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// The sorting order is forwarded as given. Negative orders are not filtered in managed
-        /// code.
-        /// </summary>
         public static void Canvas_Set_Custom_PropSortingOrder(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -167,10 +144,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// The display index goes to the native call without a bounds check. An out-of-range index
-        /// can surface only as an exception from the error slot.
-        /// </summary>
         public static void Canvas_Set_Custom_PropTargetDisplay(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -182,10 +155,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// Unlike the other canvas setters, this value is named as a size, but it still travels as
-        /// a plain int with no conversion in the wrapper.
-        /// </summary>
         public static void Canvas_Set_Custom_PropSortingGridNormalizedSize(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -197,10 +166,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// The layer ID is passed as a raw int. No lookup or validation against existing layers
-        /// happens before the native call.
-        /// </summary>
         public static void Canvas_Set_Custom_PropSortingLayerID(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -212,10 +177,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// The material count is not range-checked in managed code. Zero or negative counts reach
-        /// the native call unchanged.
-        /// </summary>
         public static void CanvasRenderer_Set_Custom_PropMaterialCount(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -227,10 +188,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// This count is forwarded exactly like MaterialCount. No relation between the two counts
-        /// is enforced here, so keeping them consistent is left to the caller or the native side.
-        /// </summary>
         public static void CanvasRenderer_Set_Custom_PropPopMaterialCount(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -242,10 +199,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// count goes to the native emitter exactly as given, with no lower or upper bound. A call
-        /// with count 0 still makes the native call and still reports errors through the same slot.
-        /// </summary>
         public static void ParticleEmitter_CUSTOM_Emit2(object self, int count)
         {
             long __exception_native = 0;
@@ -257,9 +210,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// The particle render mode int is passed through unchanged.
-        /// </summary>
         public static void ParticleRenderer_Set_Custom_PropParticleRenderMode(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -271,10 +221,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// The X and Y tile counts are set by two independent calls. A caller setting both makes
-        /// two native calls, and if the Y call throws, the X value has already been sent.
-        /// </summary>
         public static void ParticleRenderer_Set_Custom_PropUvAnimationXTile(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -286,10 +232,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// The Y tile count has no managed-side bound either. For example, 0 or -1 is forwarded as
-        /// is.
-        /// </summary>
         public static void ParticleRenderer_Set_Custom_PropUvAnimationYTile(object self, int paramValue)
         {
             long __exception_native = 0;
@@ -301,10 +243,6 @@ namespace UnityEngineProxy
                 throw __exception_cs;
             }
         }
-        /// <summary>
-        /// Getters take no target object, so there is no pointer marshalling and no null-self case.
-        /// The native call receives only the error slot.
-        /// </summary>
         public static String Application_Get_Custom_PropDataPath()
         {
             long __exception_native = 0;
@@ -324,11 +262,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// This getter uses the same error-then-null rule as the data path. A path that comes back
-        /// null is returned as "" with Length 0, so combining it with a file name yields just that
-        /// file name.
-        /// </summary>
         public static String Application_Get_Custom_PropStreamingAssetsPath()
         {
             long __exception_native = 0;
@@ -344,10 +277,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// Each call crosses into native code again because nothing is cached on the managed side.
-        /// Repeated reads cost one native call each.
-        /// </summary>
         public static String Application_Get_Custom_PropPersistentDataPath()
         {
             long __exception_native = 0;
@@ -363,9 +292,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// The temporary cache path follows the same rule: it is never null, but it can be "".
-        /// </summary>
         public static String Application_Get_Custom_PropTemporaryCachePath()
         {
             long __exception_native = 0;
@@ -396,10 +322,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// The URL text is returned unparsed. An empty result is "" rather than null, so a Uri
-        /// constructor given it throws rather than receiving null.
-        /// </summary>
         public static String Application_Get_Custom_PropAbsoluteURL()
         {
             long __exception_native = 0;
@@ -415,10 +337,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// The version text is passed back exactly as the native side produced it, with no parsing
-        /// or trimming here.
-        /// </summary>
         public static String Application_Get_Custom_PropUnityVersion()
         {
             long __exception_native = 0;
@@ -449,10 +367,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// This getter can legitimately come back as "" when the native side has no value. Callers
-        /// must treat "" as "unknown" rather than as a real name.
-        /// </summary>
         public static String Application_Get_Custom_PropInstallerName()
         {
             long __exception_native = 0;
@@ -468,10 +382,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// The identifier string is returned as is. Because of the null-to-empty rule, "" is the
-        /// only form an absent identifier can take.
-        /// </summary>
         public static String Application_Get_Custom_PropBundleIdentifier()
         {
             long __exception_native = 0;
@@ -517,9 +427,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// An absent project id arrives as "", and comparing it with null is always false.
-        /// </summary>
         public static String Application_Get_Custom_PropCloudProjectId()
         {
             long __exception_native = 0;
@@ -550,10 +457,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// System info strings go through the identical error protocol. A native failure surfaces
-        /// as an exception, never as a special string value.
-        /// </summary>
         public static String SystemInfo_Get_Custom_PropOperatingSystem()
         {
             long __exception_native = 0;
@@ -629,10 +532,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// A null identifier from the native side is returned as "". Code that keys data on this
-        /// value must handle "" to avoid grouping every unknown device under one empty key.
-        /// </summary>
         public static String SystemInfo_Get_Custom_PropDeviceUniqueIdentifier()
         {
             long __exception_native = 0;
@@ -678,10 +577,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// Input text is read fresh on every call. Two reads can differ if the native value changed
-        /// in between.
-        /// </summary>
         public static String Input_Get_Custom_PropInputString()
         {
             long __exception_native = 0;
@@ -697,10 +592,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// The composition text is read separately from the input string. The two calls are not
-        /// taken together, so they can reflect different moments.
-        /// </summary>
         public static String Input_Get_Custom_PropCompositionString()
         {
             long __exception_native = 0;
@@ -716,10 +607,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// Folder getters return whatever path text the native side gives, with no existence check
-        /// and no trailing separator added.
-        /// </summary>
         public static String Directory_Get_Custom_PropTemporaryFolder()
         {
             long __exception_native = 0;
@@ -735,10 +622,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// A null local folder comes back as "". Path operations built on it then resolve relative
-        /// to the current directory rather than failing on null.
-        /// </summary>
         public static String Directory_Get_Custom_PropLocalFolder()
         {
             long __exception_native = 0;
@@ -769,10 +652,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// Despite taking no arguments, this goes through the same getter path. A native failure
-        /// arrives as a thrown exception, and a null result becomes "".
-        /// </summary>
         public static String LicenseInformation_CUSTOM_PurchaseApp()
         {
             long __exception_native = 0;
@@ -788,9 +667,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// An unavailable identifier is reported as "", never as null.
-        /// </summary>
         public static String Application_CUSTOM_GetAdvertisingIdentifier()
         {
             long __exception_native = 0;
@@ -806,10 +682,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// The argument text is returned whole. Splitting it into separate arguments is left to the
-        /// caller.
-        /// </summary>
         public static String Application_CUSTOM_GetAppArguments()
         {
             long __exception_native = 0;
@@ -840,10 +712,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// An absent tooltip is "" instead of null, so callers can use the result directly without
-        /// a null check.
-        /// </summary>
         public static String GUI_CUSTOM_Internal_GetTooltip()
         {
             long __exception_native = 0;
@@ -874,10 +742,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// When nothing has focus, the value can only be seen as "", because null never leaves this
-        /// method.
-        /// </summary>
         public static String GUI_CUSTOM_GetNameOfFocusedControl()
         {
             long __exception_native = 0;
@@ -893,10 +757,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// The copy buffer is returned unchanged apart from the null check, with no trimming or
-        /// newline normalisation here.
-        /// </summary>
         public static String GUIUtility_Get_Custom_PropSystemCopyBuffer()
         {
             long __exception_native = 0;
@@ -912,9 +772,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// URL getters share the rule that "" stands for both "not set" and "set to empty".
-        /// </summary>
         public static String UnityConnectSettings_Get_Custom_PropTestEventUrl()
         {
             long __exception_native = 0;
@@ -945,9 +802,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// When no device is loaded, the name can only be observed as "".
-        /// </summary>
         public static String VRSettings_Get_Custom_PropLoadedDeviceName()
         {
             long __exception_native = 0;
@@ -963,10 +817,6 @@ namespace UnityEngineProxy
             else
                 return "";
         }
-        /// <summary>
-        /// The family string is read through its own native call, separate from the model string
-        /// below. A pair read back to back is not taken as one snapshot.
-        /// </summary>
         public static String VRDevice_Get_Custom_PropFamily()
         {
             long __exception_native = 0;
