@@ -66,14 +66,13 @@ namespace UnityEngineProxy {
 		public unsafe static int AndroidJNI_CUSTOM_ThrowNew(IntPtr clazz,string message) {
             fixed( char* ptr___00 = message) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.AndroidJNI_CUSTOM_ThrowNew(clazz,(System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.AndroidJNI_CUSTOM_ThrowNew(clazz,(System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public static int AndroidJNI_CUSTOM_GetIntField(IntPtr obj,IntPtr fieldID) {
@@ -84,8 +83,7 @@ namespace UnityEngineProxy {
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw nativeCallException;
             }
-            int __retval = (int)(__result);
-            return __retval;
+            return __result;
         }
 		public static int AndroidJNI_CUSTOM_GetStaticIntField(IntPtr clazz,IntPtr fieldID) {
             Int64 exceptionHandle = 0;
@@ -95,33 +93,30 @@ namespace UnityEngineProxy {
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw nativeCallException;
             }
-            int __retval = (int)(__result);
-            return __retval;
+            return __result;
         }
 		public unsafe static int ComputeShader_CUSTOM_FindKernel(object self,string name) {
             fixed( char* ptr___00 = name) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public unsafe static int Mesh_CUSTOM_GetBlendShapeIndex(object self,string blendShapeName) {
             fixed( char* ptr___00 = blendShapeName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public static int ReflectionProbe_CUSTOM_RenderProbe(object self,object targetTexture) {
@@ -132,46 +127,42 @@ namespace UnityEngineProxy {
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw nativeCallException;
             }
-            int __retval = (int)(__result);
-            return __retval;
+            return __result;
         }
 		public unsafe static int Material_CUSTOM_FindPass(object self,string passName) {
             fixed( char* ptr___00 = passName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Material_CUSTOM_FindPass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.Material_CUSTOM_FindPass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public unsafe static int ProceduralMaterial_CUSTOM_GetProceduralEnum(object self,string inputName) {
             fixed( char* ptr___00 = inputName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.ProceduralMaterial_CUSTOM_GetProceduralEnum(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.ProceduralMaterial_CUSTOM_GetProceduralEnum(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public unsafe static int Toast_CUSTOM_CreateToastImageAndText(string image,string text) {
             fixed( char* ptr___00 = image) fixed( char* ptr___01 = text) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText((System.IntPtr)(void*)ptr___00,(System.IntPtr)(void*)ptr___01,out exceptionHandle);
+                int __result = PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText((System.IntPtr)ptr___00,(System.IntPtr)ptr___01,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public static int CharacterController_CUSTOM_INTERNAL_CALL_Move(object self,IntPtr motion) {
@@ -182,59 +173,54 @@ namespace UnityEngineProxy {
 				WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 				throw nativeCallException;
             }
-            int __retval = (int)(__result);
-            return __retval;
+            return __result;
         }
 		public unsafe static int Animator_CUSTOM_GetLayerIndex(object self,string layerName) {
             fixed( char* ptr___00 = layerName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public unsafe static int Animator_CUSTOM_GetIntegerString(object self,string name) {
             fixed( char* ptr___00 = name) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public unsafe static int AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(IntPtr that,string layerName) {
             fixed( char* ptr___00 = layerName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(that,(System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(that,(System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public unsafe static int AnimatorControllerPlayable_CUSTOM_GetIntegerString(IntPtr that,string name) {
             fixed( char* ptr___00 = name) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetIntegerString(that,(System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetIntegerString(that,(System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
 					throw nativeCallException;
                 }
-                int __retval = (int)(__result);
-                return __retval;
+                return __result;
             }
         }
 		public static void AndroidJNI_CUSTOM_INTERNAL_CALL_ExceptionOccurred(IntPtr paramValue) {
@@ -249,7 +235,7 @@ namespace UnityEngineProxy {
 		public unsafe static void AndroidJNI_CUSTOM_FatalError(string message) {
             fixed( char* ptr___00 = message) {
                 Int64 exceptionHandle = 0;
-                PInvokeCalls.AndroidJNI_CUSTOM_FatalError((System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                PInvokeCalls.AndroidJNI_CUSTOM_FatalError((System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -287,7 +273,7 @@ namespace UnityEngineProxy {
 		public unsafe static void Application_CUSTOM_Internal_ExternalCall(string script) {
             fixed( char* ptr___00 = script) {
                 Int64 exceptionHandle = 0;
-                PInvokeCalls.Application_CUSTOM_Internal_ExternalCall((System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                PInvokeCalls.Application_CUSTOM_Internal_ExternalCall((System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -298,7 +284,7 @@ namespace UnityEngineProxy {
 		public unsafe static void Application_CUSTOM_OpenURL(string url) {
             fixed( char* ptr___00 = url) {
                 Int64 exceptionHandle = 0;
-                PInvokeCalls.Application_CUSTOM_OpenURL((System.IntPtr)(void*)ptr___00,out exceptionHandle);
+                PInvokeCalls.Application_CUSTOM_OpenURL((System.IntPtr)ptr___00,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
