@@ -64,9 +64,9 @@ namespace UnityEngineProxy {
 		}
 
 		public unsafe static int AndroidJNI_CUSTOM_ThrowNew(IntPtr clazz,string message) {
-            fixed( char* ptr___00 = message) {
+            fixed( char* ptr_message = message) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.AndroidJNI_CUSTOM_ThrowNew(clazz,(System.IntPtr)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.AndroidJNI_CUSTOM_ThrowNew(clazz,(System.IntPtr)ptr_message,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -96,9 +96,9 @@ namespace UnityEngineProxy {
             return __result;
         }
 		public unsafe static int ComputeShader_CUSTOM_FindKernel(object self,string name) {
-            fixed( char* ptr___00 = name) {
+            fixed( char* ptr_name = name) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.ComputeShader_CUSTOM_FindKernel(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr_name,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -108,9 +108,9 @@ namespace UnityEngineProxy {
             }
         }
 		public unsafe static int Mesh_CUSTOM_GetBlendShapeIndex(object self,string blendShapeName) {
-            fixed( char* ptr___00 = blendShapeName) {
+            fixed( char* ptr_blendShapeName = blendShapeName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.Mesh_CUSTOM_GetBlendShapeIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr_blendShapeName,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -130,9 +130,9 @@ namespace UnityEngineProxy {
             return __result;
         }
 		public unsafe static int Material_CUSTOM_FindPass(object self,string passName) {
-            fixed( char* ptr___00 = passName) {
+            fixed( char* ptr_passName = passName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Material_CUSTOM_FindPass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.Material_CUSTOM_FindPass(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr_passName,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -142,9 +142,9 @@ namespace UnityEngineProxy {
             }
         }
 		public unsafe static int ProceduralMaterial_CUSTOM_GetProceduralEnum(object self,string inputName) {
-            fixed( char* ptr___00 = inputName) {
+            fixed( char* ptr_inputName = inputName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.ProceduralMaterial_CUSTOM_GetProceduralEnum(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.ProceduralMaterial_CUSTOM_GetProceduralEnum(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr_inputName,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -154,9 +154,9 @@ namespace UnityEngineProxy {
             }
         }
 		public unsafe static int Toast_CUSTOM_CreateToastImageAndText(string image,string text) {
-            fixed( char* ptr___00 = image) fixed( char* ptr___01 = text) {
+            fixed( char* ptr_image = image) fixed( char* ptr_text = text) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText((System.IntPtr)ptr___00,(System.IntPtr)ptr___01,out exceptionHandle);
+                int __result = PInvokeCalls.Toast_CUSTOM_CreateToastImageAndText((System.IntPtr)ptr_image,(System.IntPtr)ptr_text,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -176,9 +176,9 @@ namespace UnityEngineProxy {
             return __result;
         }
 		public unsafe static int Animator_CUSTOM_GetLayerIndex(object self,string layerName) {
-            fixed( char* ptr___00 = layerName) {
+            fixed( char* ptr_layerName = layerName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.Animator_CUSTOM_GetLayerIndex(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr_layerName,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -188,9 +188,9 @@ namespace UnityEngineProxy {
             }
         }
 		public unsafe static int Animator_CUSTOM_GetIntegerString(object self,string name) {
-            fixed( char* ptr___00 = name) {
+            fixed( char* ptr_name = name) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.Animator_CUSTOM_GetIntegerString(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero,(System.IntPtr)ptr_name,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -200,9 +200,9 @@ namespace UnityEngineProxy {
             }
         }
 		public unsafe static int AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(IntPtr that,string layerName) {
-            fixed( char* ptr___00 = layerName) {
+            fixed( char* ptr_layerName = layerName) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(that,(System.IntPtr)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(that,(System.IntPtr)ptr_layerName,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -212,9 +212,9 @@ namespace UnityEngineProxy {
             }
         }
 		public unsafe static int AnimatorControllerPlayable_CUSTOM_GetIntegerString(IntPtr that,string name) {
-            fixed( char* ptr___00 = name) {
+            fixed( char* ptr_name = name) {
                 Int64 exceptionHandle = 0;
-                int __result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetIntegerString(that,(System.IntPtr)ptr___00,out exceptionHandle);
+                int __result = PInvokeCalls.AnimatorControllerPlayable_CUSTOM_GetIntegerString(that,(System.IntPtr)ptr_name,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -233,9 +233,9 @@ namespace UnityEngineProxy {
             }
         }
 		public unsafe static void AndroidJNI_CUSTOM_FatalError(string message) {
-            fixed( char* ptr___00 = message) {
+            fixed( char* ptr_message = message) {
                 Int64 exceptionHandle = 0;
-                PInvokeCalls.AndroidJNI_CUSTOM_FatalError((System.IntPtr)ptr___00,out exceptionHandle);
+                PInvokeCalls.AndroidJNI_CUSTOM_FatalError((System.IntPtr)ptr_message,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -271,9 +271,9 @@ namespace UnityEngineProxy {
             }
         }
 		public unsafe static void Application_CUSTOM_Internal_ExternalCall(string script) {
-            fixed( char* ptr___00 = script) {
+            fixed( char* ptr_script = script) {
                 Int64 exceptionHandle = 0;
-                PInvokeCalls.Application_CUSTOM_Internal_ExternalCall((System.IntPtr)ptr___00,out exceptionHandle);
+                PInvokeCalls.Application_CUSTOM_Internal_ExternalCall((System.IntPtr)ptr_script,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
@@ -282,9 +282,9 @@ namespace UnityEngineProxy {
             }
         }
 		public unsafe static void Application_CUSTOM_OpenURL(string url) {
-            fixed( char* ptr___00 = url) {
+            fixed( char* ptr_url = url) {
                 Int64 exceptionHandle = 0;
-                PInvokeCalls.Application_CUSTOM_OpenURL((System.IntPtr)ptr___00,out exceptionHandle);
+                PInvokeCalls.Application_CUSTOM_OpenURL((System.IntPtr)ptr_url,out exceptionHandle);
                 if (exceptionHandle != 0) {
                     Exception nativeCallException = (Exception)WinRTBridge.GCHandledObjects.GCHandleToObject(exceptionHandle);
 					WinRTBridge.GCHandledObjects.FreeRetainedGCHandledObject(exceptionHandle);
