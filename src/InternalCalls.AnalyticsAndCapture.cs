@@ -481,9 +481,9 @@ namespace UnityEngineProxy
                 observer,
                 onDataReady_native,
                 surfaceId,
-                filter != null ? (IntPtr)((Object)filter).m_CachedPtr : (IntPtr)0,
-                wa != null ? (IntPtr)((Object)wa).m_CachedPtr : (IntPtr)0,
-                mc != null ? (IntPtr)((Object)mc).m_CachedPtr : (IntPtr)0,
+                filter != null ? ((Object)filter).m_CachedPtr : IntPtr.Zero,
+                wa != null ? ((Object)wa).m_CachedPtr : IntPtr.Zero,
+                mc != null ? ((Object)mc).m_CachedPtr : IntPtr.Zero,
                 trisPerCubicMeter,
                 createColliderData,
                 out ex_native);

@@ -19,8 +19,7 @@ namespace UnityEngineProxy
                 GCHandledObjects.FreeRetainedGCHandledObject(returnValueLong);
 
                 if (exception != 0) { Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exception); GCHandledObjects.FreeRetainedGCHandledObject(exception); throw ex; }
-                var returnValue = GCHandledObjects.GCHandleToObject(refReturn);
-                return returnValue;
+                return GCHandledObjects.GCHandleToObject(refReturn);
             }
         }
 
@@ -333,8 +332,7 @@ namespace UnityEngineProxy
                 long exception = 0;
                 long refReturn = PInvokeCalls.Resources_CUSTOM_GetBuiltinResource(WinRTBridge.TypeInformation.GetTypeIdFromType(type), new IntPtr(pathPtr), out exception);
                 if (exception != 0) { Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exception); GCHandledObjects.FreeRetainedGCHandledObject(exception); throw ex; }
-                var returnValue = GCHandledObjects.GCHandleToObject(refReturn);
-                return returnValue;
+                return GCHandledObjects.GCHandleToObject(refReturn);
             }
         }
 
@@ -447,8 +445,7 @@ namespace UnityEngineProxy
             long exception = 0;
             long refReturn = PInvokeCalls.Sprite_CUSTOM_INTERNAL_CALL_Create(texture != null ? ((UnityEngine.Object)texture).m_CachedPtr : IntPtr.Zero, rect, pivot, pixelsPerUnit, extrude, meshType, border, out exception);
             if (exception != 0) { Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exception); GCHandledObjects.FreeRetainedGCHandledObject(exception); throw ex; }
-            var returnValue = GCHandledObjects.GCHandleToObject(refReturn);
-            return returnValue;
+            return GCHandledObjects.GCHandleToObject(refReturn);
         }
     }
 }

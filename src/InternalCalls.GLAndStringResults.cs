@@ -135,8 +135,7 @@ namespace UnityEngineProxy
 						GCHandledObjects.FreeRetainedGCHandledObject (methodExceptionHandle);
 						throw methodException;
 					}
-					System.Boolean result = returnValue;
-					return result;
+					return returnValue;
 				}
 			}
 		}
@@ -164,8 +163,7 @@ namespace UnityEngineProxy
 						GCHandledObjects.FreeRetainedGCHandledObject (methodExceptionHandle);
 						throw methodException;
 					}
-					System.Boolean result = returnValue;
-					return result;
+					return returnValue;
 				}
 			}
 		}

@@ -739,7 +739,7 @@ namespace UnityEngineProxy
         public static char AndroidJNI_CUSTOM_CallCharMethod(IntPtr obj, IntPtr methodID, object args)
         {
             long pinvokeException = 0;
-            char returnValue = (char)PInvokeCalls.AndroidJNI_CUSTOM_CallCharMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args), out pinvokeException);
+            char returnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallCharMethod(obj, methodID, GCHandledObjects.ArrayToGCHandle(args), out pinvokeException);
 
             if(pinvokeException != 0)
             {
@@ -755,7 +755,7 @@ namespace UnityEngineProxy
         public static char AndroidJNI_CUSTOM_CallStaticCharMethod(IntPtr clazz, IntPtr methodID, object args)
         {
             long pinvokeException = 0;
-            char returnValue = (char)PInvokeCalls.AndroidJNI_CUSTOM_CallStaticCharMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args), out pinvokeException);
+            char returnValue = PInvokeCalls.AndroidJNI_CUSTOM_CallStaticCharMethod(clazz, methodID, GCHandledObjects.ArrayToGCHandle(args), out pinvokeException);
 
             if(pinvokeException != 0)
             {
