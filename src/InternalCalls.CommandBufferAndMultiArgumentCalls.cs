@@ -11,12 +11,12 @@ namespace UnityEngineProxy
         {
             fixed (char* methodNamePtr = methodName)
             {
-                var returnValueLong = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
+                var valueparamValueLong = GCHandledObjects.ObjectToGCHandleRetain(paramValue);
                 
                 long exception = 0;
-                long refReturn = PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(methodNamePtr), returnValueLong, out exception);
+                long refReturn = PInvokeCalls.MonoBehaviour_CUSTOM_StartCoroutine(self != null ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, new IntPtr(methodNamePtr), valueparamValueLong, out exception);
 
-                GCHandledObjects.FreeRetainedGCHandledObject(returnValueLong);
+                GCHandledObjects.FreeRetainedGCHandledObject(valueparamValueLong);
 
                 if (exception != 0) { Exception ex = (Exception)GCHandledObjects.GCHandleToObject(exception); GCHandledObjects.FreeRetainedGCHandledObject(exception); throw ex; }
                 return GCHandledObjects.GCHandleToObject(refReturn);

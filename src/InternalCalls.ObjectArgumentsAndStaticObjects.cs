@@ -102,10 +102,10 @@ namespace UnityEngineProxy
 
 		public static void Terrain_CUSTOM_GetClosestReflectionProbesInternal (object self, object result)
 		{
-			long gchandledresult = GCHandledObjects.ObjectToGCHandleRetain (result);
+			long gchandleresult = GCHandledObjects.ObjectToGCHandleRetain (result);
 			long gchandleexception = 0;
-			PInvokeCalls.Terrain_CUSTOM_GetClosestReflectionProbesInternal((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, gchandledresult, out gchandleexception);
-			GCHandledObjects.FreeRetainedGCHandledObject (gchandledresult);
+			PInvokeCalls.Terrain_CUSTOM_GetClosestReflectionProbesInternal((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, gchandleresult, out gchandleexception);
+			GCHandledObjects.FreeRetainedGCHandledObject (gchandleresult);
 			if (gchandleexception != 0) {
 				Exception exc = (Exception)GCHandledObjects.GCHandleToObject(gchandleexception);
 				GCHandledObjects.FreeRetainedGCHandledObject (gchandleexception);
@@ -115,10 +115,10 @@ namespace UnityEngineProxy
 
 		public static void Terrain_CUSTOM_SetSplatMaterialPropertyBlock (object self, object properties)
 		{
-			long gchandledproperties = GCHandledObjects.ObjectToGCHandleRetain (properties);
+			long gchandleproperties = GCHandledObjects.ObjectToGCHandleRetain (properties);
 			long gchandleexception = 0;
-			PInvokeCalls.Terrain_CUSTOM_SetSplatMaterialPropertyBlock((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, gchandledproperties, out gchandleexception);
-			GCHandledObjects.FreeRetainedGCHandledObject (gchandledproperties);
+			PInvokeCalls.Terrain_CUSTOM_SetSplatMaterialPropertyBlock((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, gchandleproperties, out gchandleexception);
+			GCHandledObjects.FreeRetainedGCHandledObject (gchandleproperties);
 			if (gchandleexception != 0) {
 				Exception exc = (Exception)GCHandledObjects.GCHandleToObject(gchandleexception);
 				GCHandledObjects.FreeRetainedGCHandledObject (gchandleexception);
@@ -128,10 +128,10 @@ namespace UnityEngineProxy
 
 		public static void Terrain_CUSTOM_Internal_GetSplatMaterialPropertyBlock (object self, object dest)
 		{
-			long gchandleddest = GCHandledObjects.ObjectToGCHandleRetain (dest);
+			long gchandledest = GCHandledObjects.ObjectToGCHandleRetain (dest);
 			long gchandleexception = 0;
-			PInvokeCalls.Terrain_CUSTOM_Internal_GetSplatMaterialPropertyBlock((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, gchandleddest, out gchandleexception);
-			GCHandledObjects.FreeRetainedGCHandledObject (gchandleddest);
+			PInvokeCalls.Terrain_CUSTOM_Internal_GetSplatMaterialPropertyBlock((self != null) ? ((UnityEngine.Object)self).m_CachedPtr : IntPtr.Zero, gchandledest, out gchandleexception);
+			GCHandledObjects.FreeRetainedGCHandledObject (gchandledest);
 			if (gchandleexception != 0) {
 				Exception exc = (Exception)GCHandledObjects.GCHandleToObject(gchandleexception);
 				GCHandledObjects.FreeRetainedGCHandledObject (gchandleexception);

@@ -1028,7 +1028,7 @@ namespace UnityEngineProxy
             public static extern bool MonoBehaviour_CUSTOM_Internal_IsInvokingAll(IntPtr self, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern long MonoBehaviour_CUSTOM_StartCoroutine(IntPtr self, IntPtr methodNamePtr, long returnValueLong, out long exception);
+            public static extern long MonoBehaviour_CUSTOM_StartCoroutine(IntPtr self, IntPtr methodNamePtr, long valueparamValueLong, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern bool MonoBehaviour_Get_Custom_PropUseGUILayout(IntPtr self, out long exception);
@@ -1673,13 +1673,13 @@ namespace UnityEngineProxy
             public static extern void TerrainData_Set_Custom_PropTreePrototypes(IntPtr self, long paramValue, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern void Terrain_CUSTOM_GetClosestReflectionProbesInternal(IntPtr self, long gchandledresult, out long exception);
+            public static extern void Terrain_CUSTOM_GetClosestReflectionProbesInternal(IntPtr self, long gchandleresult, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern void Terrain_CUSTOM_Internal_GetSplatMaterialPropertyBlock(IntPtr self, long gchandleddest, out long exception);
+            public static extern void Terrain_CUSTOM_Internal_GetSplatMaterialPropertyBlock(IntPtr self, long gchandledest, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern void Terrain_CUSTOM_SetSplatMaterialPropertyBlock(IntPtr self, long gchandledproperties, out long exception);
+            public static extern void Terrain_CUSTOM_SetSplatMaterialPropertyBlock(IntPtr self, long gchandleproperties, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern bool Terrain_Get_Custom_PropCastShadows(IntPtr self, out long exception);

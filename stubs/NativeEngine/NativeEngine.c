@@ -459,7 +459,7 @@ int32_t Mesh_Get_Custom_PropIsReadable(intptr_t self, int64_t *exception) { ENTE
 int32_t Microphone_CUSTOM_IsRecording(const char16_t *deviceName_native, int64_t *exception) { ENTER("s", deviceName_native); return queued_value; }
 int64_t Microphone_Get_Custom_PropDevices(int64_t *exception) { ENTER(""); return queued_value; }
 int32_t MonoBehaviour_CUSTOM_Internal_IsInvokingAll(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
-int64_t MonoBehaviour_CUSTOM_StartCoroutine(intptr_t self, const char16_t *methodNamePtr, int64_t returnValueLong, int64_t *exception) { ENTER("psl", self, methodNamePtr, returnValueLong); return queued_value; }
+int64_t MonoBehaviour_CUSTOM_StartCoroutine(intptr_t self, const char16_t *methodNamePtr, int64_t valueparamValueLong, int64_t *exception) { ENTER("psl", self, methodNamePtr, valueparamValueLong); return queued_value; }
 int32_t MonoBehaviour_Get_Custom_PropUseGUILayout(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t Motion_CUSTOM_ValidateIfRetargetable(intptr_t self, int32_t val, int64_t *exception) { ENTER("pi", self, val); return queued_value; }
 int32_t Motion_Get_Custom_PropIsAnimatorMotion(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
@@ -674,9 +674,9 @@ void TerrainData_Set_Custom_PropDetailPrototypes(intptr_t self, int64_t paramVal
 void TerrainData_Set_Custom_PropSplatPrototypes(intptr_t self, int64_t paramValue, int64_t *exception) { ENTER("pl", self, paramValue); }
 void TerrainData_Set_Custom_PropTreeInstances(intptr_t self, int64_t paramValue, int64_t *exception) { ENTER("pl", self, paramValue); }
 void TerrainData_Set_Custom_PropTreePrototypes(intptr_t self, int64_t paramValue, int64_t *exception) { ENTER("pl", self, paramValue); }
-void Terrain_CUSTOM_GetClosestReflectionProbesInternal(intptr_t self, int64_t gchandledresult, int64_t *exception) { ENTER("pl", self, gchandledresult); }
-void Terrain_CUSTOM_Internal_GetSplatMaterialPropertyBlock(intptr_t self, int64_t gchandleddest, int64_t *exception) { ENTER("pl", self, gchandleddest); }
-void Terrain_CUSTOM_SetSplatMaterialPropertyBlock(intptr_t self, int64_t gchandledproperties, int64_t *exception) { ENTER("pl", self, gchandledproperties); }
+void Terrain_CUSTOM_GetClosestReflectionProbesInternal(intptr_t self, int64_t gchandleresult, int64_t *exception) { ENTER("pl", self, gchandleresult); }
+void Terrain_CUSTOM_Internal_GetSplatMaterialPropertyBlock(intptr_t self, int64_t gchandledest, int64_t *exception) { ENTER("pl", self, gchandledest); }
+void Terrain_CUSTOM_SetSplatMaterialPropertyBlock(intptr_t self, int64_t gchandleproperties, int64_t *exception) { ENTER("pl", self, gchandleproperties); }
 int32_t Terrain_Get_Custom_PropCastShadows(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t Terrain_Get_Custom_PropCollectDetailPatches(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t Terrain_Get_Custom_PropDrawHeightmap(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
