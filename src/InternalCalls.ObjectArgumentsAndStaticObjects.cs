@@ -3,9 +3,6 @@ using WinRTBridge;
 
 namespace UnityEngineProxy
 {
-	// Disable 'The private field '<fieldname>' is assigned but its value is never used'
-	#pragma warning disable 0414
-
 	public static partial class InternalCalls
 	{
 		public static void AnimationClip_CUSTOM_AddEventInternal (object self, object evt)
@@ -623,5 +620,3 @@ namespace UnityEngineProxy
 		}
 	}
 }
-
-	#pragma warning restore 0414
