@@ -43,8 +43,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.Object UnityEngine.AssetBundleRequest::get_asset()
@@ -62,8 +61,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.Object[] UnityEngine.AssetBundleRequest::get_allAssets()
@@ -81,8 +79,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 	}
 }
@@ -105,8 +102,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 	}
 }
@@ -129,8 +125,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// UnityEngine.GradientAlphaKey[] UnityEngine.Gradient::get_alphaKeys()
@@ -148,8 +143,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// UnityEngine.Keyframe[] UnityEngine.AnimationCurve::CUSTOM_GetKeys()
@@ -167,8 +161,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 	}
 }
@@ -191,8 +184,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// UnityEngine.MovieTexture UnityEngine.WWW::get_movie()
@@ -210,8 +202,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.AssetBundle UnityEngine.WWW::get_assetBundle()
@@ -229,8 +220,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 	}
 }
@@ -251,8 +241,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// System.Byte[] UnityEngine.Security::CUSTOM_ComputeSHA1Hash(System.Byte[] buffer)
@@ -268,8 +257,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 	}
 }
@@ -292,8 +280,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.PhysicMaterial UnityEngine.Collider::get_material()
@@ -311,8 +298,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.PhysicMaterial UnityEngine.Collider::get_sharedMaterial()
@@ -330,8 +316,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 	}
 }
@@ -354,8 +339,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.PhysicsMaterial2D UnityEngine.Collider2D::get_sharedMaterial()
@@ -373,8 +357,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 	}
 }
@@ -397,8 +380,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 	}
 }
@@ -421,8 +403,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 	}
 }
@@ -445,8 +426,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// UnityEngine.UICharInfo[] UnityEngine.TextGenerator::CUSTOM_GetCharactersArray()
@@ -464,8 +444,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// UnityEngine.UILineInfo[] UnityEngine.TextGenerator::CUSTOM_GetLinesArray()
@@ -483,8 +462,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 	}
 }
@@ -507,8 +485,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.Texture2D UnityEngine.GUIStyleState::CUSTOM_GetBackgroundInternal()
@@ -526,8 +503,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.Font UnityEngine.GUIStyle::CUSTOM_GetFontInternalDuringLoadingThread()
@@ -545,8 +521,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.Font UnityEngine.GUIStyle::CUSTOM_GetFontInternal()
@@ -564,8 +539,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 	}
 }
@@ -588,8 +562,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/new IntPtr(__result));
-			return returnValue;
+			return /*Native to Runtime*/new IntPtr(__result);
 		}
 
 		// System.String[] UnityEngine.Networking.UnityWebRequest::CUSTOM_InternalGetResponseHeaderKeys()
@@ -607,8 +580,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// UnityEngine.Networking.UploadHandler UnityEngine.Networking.UnityWebRequest::get_uploadHandler()
@@ -626,8 +598,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.Networking.DownloadHandler UnityEngine.Networking.UnityWebRequest::get_downloadHandler()
@@ -645,8 +616,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// System.Byte[] UnityEngine.Networking.UploadHandlerRaw::CUSTOM_InternalGetData()
@@ -664,8 +634,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// System.Byte[] UnityEngine.Networking.DownloadHandlerBuffer::CUSTOM_InternalGetData()
@@ -683,8 +652,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// UnityEngine.Texture2D UnityEngine.Networking.DownloadHandlerTexture::CUSTOM_InternalGetTexture()
@@ -702,8 +670,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// System.Byte[] UnityEngine.Networking.DownloadHandlerTexture::CUSTOM_InternalGetData()
@@ -721,8 +688,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// UnityEngine.AssetBundle UnityEngine.Networking.DownloadHandlerAssetBundle::get_assetBundle()
@@ -740,8 +706,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// System.Byte[] UnityEngine.Networking.DownloadHandlerAudioClip::CUSTOM_InternalGetData()
@@ -759,8 +724,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/(Array)(/*Native to Runtime*/GCHandledObjects.GCHandleToPinnedArrayObject(__result)));
-			return returnValue;
+			return /*Native to Runtime*/(Array)GCHandledObjects.GCHandleToPinnedArrayObject(__result);
 		}
 
 		// UnityEngine.AudioClip UnityEngine.Networking.DownloadHandlerAudioClip::get_audioClip()
@@ -778,8 +742,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 	}
 }
@@ -803,8 +766,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 
 		// UnityEngine.AnimationClip UnityEngine.AnimatorOverrideController::CUSTOM_Internal_GetClipByName(System.String name, System.Boolean returnEffectiveClip)
@@ -823,8 +785,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 			}
 		}
 
@@ -844,8 +805,7 @@ namespace UnityEngineProxy
 				throw managedException;
 			}
 
-			var returnValue =(/*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result));
-			return returnValue;
+			return /*Native to Runtime*/GCHandledObjects.GCHandleToObject(__result);
 		}
 	}
 }
