@@ -7,7 +7,7 @@ using Xunit;
 
 namespace UnityEngineProxy.Tests
 {
-    // The rules that every job rests on: reported exceptions, receivers, handles and text.
+    // The rules that every area rests on: reported exceptions, receivers, handles and text.
     public class RuleTests : Host
     {
         // Wrappers of each answer kind, for both receiver forms: m_CachedPtr and retained handle.

@@ -7,9 +7,9 @@ using Xunit;
 
 namespace UnityEngineProxy.Tests
 {
-    // One test for each job in JOBS.md: the engine receives the caller's values, and the wrapper
-    // hands back the engine's answer in managed form.
-    public class JobTests : Host
+    // One test for each area of the engine's calls: the engine receives the caller's values, and
+    // the wrapper hands back the engine's answer in managed form.
+    public class AreaTests : Host
     {
         // A receiver retained as a GC handle shows as a nonzero number that the test can't know.
         private static void AssertRetainedCall(string expectedPattern)
@@ -18,7 +18,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job01_PhysicsAndJoints()
+        public void PhysicsAndJoints()
         {
             var joint = EngineObject(101);
             IntPtr spring = Marshal.AllocHGlobal(8);
@@ -38,7 +38,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job02_RenderingAndGraphics()
+        public void RenderingAndGraphics()
         {
             NativeEngine.SetResult(0, 0, "Transparent");
             Assert.Equal("Transparent", InternalCalls.Material_CUSTOM_GetTag(EngineObject(202), "RenderType", true, "Opaque"));
@@ -52,7 +52,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job03_AnimationAndPlayables()
+        public void AnimationAndPlayables()
         {
             NativeEngine.SetResult(3, 0, null);
             Assert.Equal(3, InternalCalls.Animator_CUSTOM_GetLayerIndex(EngineObject(303), "Base Layer"));
@@ -60,7 +60,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job04_UiTextAndGui()
+        public void UiTextAndGui()
         {
             InternalCalls.Canvas_Set_Custom_PropSortingOrder(EngineObject(404), 12);
             Assert.Equal("Canvas_Set_Custom_PropSortingOrder(404, 12)", NativeEngine.LastCall);
@@ -71,7 +71,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job05_InputAndDevices()
+        public void InputAndDevices()
         {
             NativeEngine.SetResult(1, 0, null);
             Assert.True(InternalCalls.Input_CUSTOM_GetKeyDownString("space"));
@@ -82,7 +82,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job06_NetworkingAndWebRequests()
+        public void NetworkingAndWebRequests()
         {
             var buffer = new byte[] { 1, 2, 3, 4 };
             IntPtr error = new IntPtr(606);
@@ -101,7 +101,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job07_AnalyticsRemoteSettingsAndServices()
+        public void AnalyticsRemoteSettingsAndServices()
         {
             NativeEngine.SetResult(0, 0, null);
             Assert.False(InternalCalls.RemoteSettings_CUSTOM_GetBool("ads_enabled", true));
@@ -113,7 +113,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job08_ApplicationSystemAndPlayerData()
+        public void ApplicationSystemAndPlayerData()
         {
             NativeEngine.SetResult(0, 0.75, null);
             Assert.Equal(0.75f, InternalCalls.PlayerPrefs_CUSTOM_GetFloat("volume", 0.5f));
@@ -126,7 +126,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job09_ScenesObjectsAndAssets()
+        public void ScenesObjectsAndAssets()
         {
             NativeEngine.SetResult(0, 0, "Player");
             Assert.Equal("Player", InternalCalls.Object_Get_Custom_PropName(EngineObject(909)));
@@ -141,7 +141,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job10_AndroidJni()
+        public void AndroidJni()
         {
             var args = new object[] { 1 };
             NativeEngine.SetResult('Z', 0, null);
@@ -150,7 +150,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job11_StoreAppPlatformAndMixedReality()
+        public void StoreAppPlatformAndMixedReality()
         {
             NativeEngine.SetResult(1, 0, "receipt");
             Assert.True(InternalCalls.File_CUSTOM_Exists("saves/slot1.dat"));
@@ -162,7 +162,7 @@ namespace UnityEngineProxy.Tests
         }
 
         [Fact]
-        public void Job12_TerrainNavigationParticlesAndAudio()
+        public void TerrainNavigationParticlesAndAudio()
         {
             InternalCalls.NavMesh_CUSTOM_SetAreaCost(3, 2.5f);
             Assert.Equal("NavMesh_CUSTOM_SetAreaCost(3, 2.5)", NativeEngine.LastCall);
