@@ -77,7 +77,7 @@ namespace UnityEngineProxy
             public static extern int AndroidJNI_CUSTOM_EnsureLocalCapacity(int capacity, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern void AndroidJNI_CUSTOM_FatalError(IntPtr ptr___00, out long exception);
+            public static extern void AndroidJNI_CUSTOM_FatalError(IntPtr ptr_message, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern int AndroidJNI_CUSTOM_GetIntField(IntPtr obj, IntPtr fieldID, out long exception);
@@ -104,7 +104,7 @@ namespace UnityEngineProxy
             public static extern int AndroidJNI_CUSTOM_PushLocalFrame(int capacity, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int AndroidJNI_CUSTOM_ThrowNew(IntPtr clazz, IntPtr ptr___00, out long exception);
+            public static extern int AndroidJNI_CUSTOM_ThrowNew(IntPtr clazz, IntPtr ptr_message, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern bool AnimationClipPlayable_CUSTOM_GetApplyFootIK(IntPtr that, out long exception);
@@ -146,10 +146,10 @@ namespace UnityEngineProxy
             public static extern bool Animation_Get_Custom_PropPlayAutomatically(IntPtr self, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int AnimatorControllerPlayable_CUSTOM_GetIntegerString(IntPtr that, IntPtr ptr___00, out long exception);
+            public static extern int AnimatorControllerPlayable_CUSTOM_GetIntegerString(IntPtr that, IntPtr ptr_name, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(IntPtr that, IntPtr ptr___00, out long exception);
+            public static extern int AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(IntPtr that, IntPtr ptr_layerName, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern bool AnimatorControllerPlayable_CUSTOM_HasStateInternal(IntPtr self, IntPtr that, int layerIndex, int stateID, out long exception);
@@ -167,10 +167,10 @@ namespace UnityEngineProxy
             public static extern bool Animator_CUSTOM_CheckIfInIKPassInternal(IntPtr self, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int Animator_CUSTOM_GetIntegerString(IntPtr self, IntPtr ptr___00, out long exception);
+            public static extern int Animator_CUSTOM_GetIntegerString(IntPtr self, IntPtr ptr_name, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int Animator_CUSTOM_GetLayerIndex(IntPtr self, IntPtr ptr___00, out long exception);
+            public static extern int Animator_CUSTOM_GetLayerIndex(IntPtr self, IntPtr ptr_layerName, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern string Animator_CUSTOM_GetStats(IntPtr self, out long exception);
@@ -233,10 +233,10 @@ namespace UnityEngineProxy
             public static extern string Application_CUSTOM_GetValueForARGV(IntPtr namePtr_native, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern void Application_CUSTOM_Internal_ExternalCall(IntPtr ptr___00, out long exception);
+            public static extern void Application_CUSTOM_Internal_ExternalCall(IntPtr ptr_script, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern void Application_CUSTOM_OpenURL(IntPtr ptr___00, out long exception);
+            public static extern void Application_CUSTOM_OpenURL(IntPtr ptr_url, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern string Application_Get_Custom_PropAbsoluteURL(out long exception);
@@ -518,7 +518,7 @@ namespace UnityEngineProxy
             public static extern double Compass_Get_Custom_PropTimestamp(long self_handle, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int ComputeShader_CUSTOM_FindKernel(IntPtr self, IntPtr ptr___00, out long exception);
+            public static extern int ComputeShader_CUSTOM_FindKernel(IntPtr self, IntPtr ptr_name, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern void ConfigurableJoint_CUSTOM_INTERNAL_get_angularXDrive(IntPtr self, IntPtr paramValue, out long exception);
@@ -980,7 +980,7 @@ namespace UnityEngineProxy
             public static extern void LocationService_Get_Custom_PropLastData(IntPtr returnValue, long self_handle, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int Material_CUSTOM_FindPass(IntPtr self, IntPtr ptr___00, out long exception);
+            public static extern int Material_CUSTOM_FindPass(IntPtr self, IntPtr ptr_passName, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern string Material_CUSTOM_GetTag(IntPtr self, IntPtr tagPtr, bool searchFallbacks, IntPtr defaultValuePtr, out long exception);
@@ -1010,7 +1010,7 @@ namespace UnityEngineProxy
             public static extern bool Matrix4x4_Get_Custom_PropIsIdentity(IntPtr self, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int Mesh_CUSTOM_GetBlendShapeIndex(IntPtr self, IntPtr ptr___00, out long exception);
+            public static extern int Mesh_CUSTOM_GetBlendShapeIndex(IntPtr self, IntPtr ptr_blendShapeName, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern bool Mesh_Get_Custom_PropCanAccess(IntPtr self, out long exception);
@@ -1271,7 +1271,7 @@ namespace UnityEngineProxy
             public static extern bool PlayerPrefs_CUSTOM_TrySetFloat(IntPtr keyPtr, float paramValue, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int ProceduralMaterial_CUSTOM_GetProceduralEnum(IntPtr self, IntPtr ptr___00, out long exception);
+            public static extern int ProceduralMaterial_CUSTOM_GetProceduralEnum(IntPtr self, IntPtr ptr_inputName, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern int ProceduralMaterial_Get_Custom_PropAnimationUpdateRate(IntPtr self, out long exception);
@@ -1775,7 +1775,7 @@ namespace UnityEngineProxy
             public static extern string Tile_CUSTOM_GetTemplate(int templ, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
-            public static extern int Toast_CUSTOM_CreateToastImageAndText(IntPtr ptr___00, IntPtr ptr___01, out long exception);
+            public static extern int Toast_CUSTOM_CreateToastImageAndText(IntPtr ptr_image, IntPtr ptr_text, out long exception);
 
             [DllImport(LibraryName, CharSet = CharSet.Unicode)]
             public static extern int Toast_CUSTOM_CreateToastXml(IntPtr xml_ptr, out long exception);

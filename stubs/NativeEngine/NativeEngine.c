@@ -142,7 +142,7 @@ char16_t *AndroidJNI_CUSTOM_CallStringMethod(intptr_t obj, intptr_t methodID, in
 void AndroidJNI_CUSTOM_DeleteGlobalRef(intptr_t obj, int64_t *exception) { ENTER("p", obj); }
 void AndroidJNI_CUSTOM_DeleteLocalRef(intptr_t obj, int64_t *exception) { ENTER("p", obj); }
 int32_t AndroidJNI_CUSTOM_EnsureLocalCapacity(int32_t capacity, int64_t *exception) { ENTER("i", capacity); return queued_value; }
-void AndroidJNI_CUSTOM_FatalError(const char16_t *ptr___00, int64_t *exception) { ENTER("s", ptr___00); }
+void AndroidJNI_CUSTOM_FatalError(const char16_t *ptr_message, int64_t *exception) { ENTER("s", ptr_message); }
 int32_t AndroidJNI_CUSTOM_GetIntField(intptr_t obj, intptr_t fieldID, int64_t *exception) { ENTER("pp", obj, fieldID); return queued_value; }
 int32_t AndroidJNI_CUSTOM_GetStaticIntField(intptr_t clazz, intptr_t fieldID, int64_t *exception) { ENTER("pp", clazz, fieldID); return queued_value; }
 char16_t *AndroidJNI_CUSTOM_GetStringUTFChars(intptr_t str, int64_t *exception) { ENTER("p", str); return queued_text_copy(); }
@@ -151,7 +151,7 @@ void AndroidJNI_CUSTOM_INTERNAL_CALL_CallStaticObjectMethod(intptr_t clazz, intp
 void AndroidJNI_CUSTOM_INTERNAL_CALL_ExceptionOccurred(intptr_t paramValue, int64_t *exception) { ENTER("p", paramValue); }
 void AndroidJNI_CUSTOM_INTERNAL_CALL_NewObject(intptr_t clazz, intptr_t methodID, int64_t args, intptr_t paramValue, int64_t *exception) { ENTER("pplp", clazz, methodID, args, paramValue); }
 int32_t AndroidJNI_CUSTOM_PushLocalFrame(int32_t capacity, int64_t *exception) { ENTER("i", capacity); return queued_value; }
-int32_t AndroidJNI_CUSTOM_ThrowNew(intptr_t clazz, const char16_t *ptr___00, int64_t *exception) { ENTER("ps", clazz, ptr___00); return queued_value; }
+int32_t AndroidJNI_CUSTOM_ThrowNew(intptr_t clazz, const char16_t *ptr_message, int64_t *exception) { ENTER("ps", clazz, ptr_message); return queued_value; }
 int32_t AnimationClipPlayable_CUSTOM_GetApplyFootIK(intptr_t that, int64_t *exception) { ENTER("p", that); return queued_value; }
 int32_t AnimationClipPlayable_CUSTOM_GetRemoveStartOffset(intptr_t that, int64_t *exception) { ENTER("p", that); return queued_value; }
 void AnimationClip_CUSTOM_AddEventInternal(intptr_t self, int64_t gchandleevt, int64_t *exception) { ENTER("pl", self, gchandleevt); }
@@ -165,15 +165,15 @@ int32_t Animation_Get_Custom_PropAnimateOnlyIfVisible(intptr_t self, int64_t *ex
 int32_t Animation_Get_Custom_PropAnimatePhysics(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t Animation_Get_Custom_PropIsPlaying(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t Animation_Get_Custom_PropPlayAutomatically(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
-int32_t AnimatorControllerPlayable_CUSTOM_GetIntegerString(intptr_t that, const char16_t *ptr___00, int64_t *exception) { ENTER("ps", that, ptr___00); return queued_value; }
-int32_t AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(intptr_t that, const char16_t *ptr___00, int64_t *exception) { ENTER("ps", that, ptr___00); return queued_value; }
+int32_t AnimatorControllerPlayable_CUSTOM_GetIntegerString(intptr_t that, const char16_t *ptr_name, int64_t *exception) { ENTER("ps", that, ptr_name); return queued_value; }
+int32_t AnimatorControllerPlayable_CUSTOM_GetLayerIndexInternal(intptr_t that, const char16_t *ptr_layerName, int64_t *exception) { ENTER("ps", that, ptr_layerName); return queued_value; }
 int32_t AnimatorControllerPlayable_CUSTOM_HasStateInternal(intptr_t self, intptr_t that, int32_t layerIndex, int32_t stateID, int64_t *exception) { ENTER("ppii", self, that, layerIndex, stateID); return queued_value; }
 int64_t AnimatorOverrideController_CUSTOM_Internal_GetClip(intptr_t self, intptr_t originalClip, int32_t returnEffectiveClip, int64_t *exception) { ENTER("ppi", self, originalClip, returnEffectiveClip); return queued_value; }
 int64_t AnimatorOverrideController_CUSTOM_Internal_GetClipByName(intptr_t self, const char16_t *name_ptr, int32_t returnEffectiveClip, int64_t *exception) { ENTER("psi", self, name_ptr, returnEffectiveClip); return queued_value; }
 void AnimatorUtility_CUSTOM_OptimizeTransformHierarchy(intptr_t go, int64_t exposedTransforms, int64_t *exception) { ENTER("pl", go, exposedTransforms); }
 int32_t Animator_CUSTOM_CheckIfInIKPassInternal(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
-int32_t Animator_CUSTOM_GetIntegerString(intptr_t self, const char16_t *ptr___00, int64_t *exception) { ENTER("ps", self, ptr___00); return queued_value; }
-int32_t Animator_CUSTOM_GetLayerIndex(intptr_t self, const char16_t *ptr___00, int64_t *exception) { ENTER("ps", self, ptr___00); return queued_value; }
+int32_t Animator_CUSTOM_GetIntegerString(intptr_t self, const char16_t *ptr_name, int64_t *exception) { ENTER("ps", self, ptr_name); return queued_value; }
+int32_t Animator_CUSTOM_GetLayerIndex(intptr_t self, const char16_t *ptr_layerName, int64_t *exception) { ENTER("ps", self, ptr_layerName); return queued_value; }
 char16_t *Animator_CUSTOM_GetStats(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_text_copy(); }
 int32_t Animator_Get_Custom_PropAllowConstantClipSamplingOptimization(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t Animator_Get_Custom_PropApplyRootMotion(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
@@ -194,8 +194,8 @@ char16_t *Application_CUSTOM_GetAdvertisingIdentifier(int64_t *exception) { ENTE
 char16_t *Application_CUSTOM_GetAppArguments(int64_t *exception) { ENTER(""); return queued_text_copy(); }
 int32_t Application_CUSTOM_GetStackTraceLogType(int32_t logType, int64_t *exception) { ENTER("i", logType); return queued_value; }
 char16_t *Application_CUSTOM_GetValueForARGV(const char16_t *namePtr_native, int64_t *exception) { ENTER("s", namePtr_native); return queued_text_copy(); }
-void Application_CUSTOM_Internal_ExternalCall(const char16_t *ptr___00, int64_t *exception) { ENTER("s", ptr___00); }
-void Application_CUSTOM_OpenURL(const char16_t *ptr___00, int64_t *exception) { ENTER("s", ptr___00); }
+void Application_CUSTOM_Internal_ExternalCall(const char16_t *ptr_script, int64_t *exception) { ENTER("s", ptr_script); }
+void Application_CUSTOM_OpenURL(const char16_t *ptr_url, int64_t *exception) { ENTER("s", ptr_url); }
 char16_t *Application_Get_Custom_PropAbsoluteURL(int64_t *exception) { ENTER(""); return queued_text_copy(); }
 char16_t *Application_Get_Custom_PropBundleIdentifier(int64_t *exception) { ENTER(""); return queued_text_copy(); }
 char16_t *Application_Get_Custom_PropCloudProjectId(int64_t *exception) { ENTER(""); return queued_text_copy(); }
@@ -289,7 +289,7 @@ void CommandBuffer_CUSTOM_SetRenderTarget_Multiple(int64_t valueSelfLong, int64_
 void CommandBuffer_CUSTOM_SetShadowSamplingMode_Impl(int64_t valueSelfLong, intptr_t shadowmap, int32_t mode, int64_t *exception) { ENTER("lpi", valueSelfLong, shadowmap, mode); }
 char16_t *CommandBuffer_Get_Custom_PropName(int64_t self_handle, int64_t *exception) { ENTER("l", self_handle); return queued_text_copy(); }
 double Compass_Get_Custom_PropTimestamp(int64_t self_handle, int64_t *exception) { ENTER("l", self_handle); return queued_real; }
-int32_t ComputeShader_CUSTOM_FindKernel(intptr_t self, const char16_t *ptr___00, int64_t *exception) { ENTER("ps", self, ptr___00); return queued_value; }
+int32_t ComputeShader_CUSTOM_FindKernel(intptr_t self, const char16_t *ptr_name, int64_t *exception) { ENTER("ps", self, ptr_name); return queued_value; }
 void ConfigurableJoint_CUSTOM_INTERNAL_get_angularXDrive(intptr_t self, intptr_t paramValue, int64_t *exception) { ENTER("pp", self, paramValue); }
 void ConfigurableJoint_CUSTOM_INTERNAL_get_angularXLimitSpring(intptr_t self, intptr_t paramValue, int64_t *exception) { ENTER("pp", self, paramValue); }
 void ConfigurableJoint_CUSTOM_INTERNAL_get_angularYLimit(intptr_t self, intptr_t paramValue, int64_t *exception) { ENTER("pp", self, paramValue); }
@@ -443,7 +443,7 @@ int64_t LightmapSettings_Get_Custom_PropLightProbes(int64_t *exception) { ENTER(
 int64_t LightmapSettings_Get_Custom_PropLightmaps(int64_t *exception) { ENTER(""); return queued_value; }
 void LocationService_CUSTOM_Start(int64_t self_handle, float desiredAccuracyInMeters, float updateDistanceInMeters, int64_t *exception) { ENTER("lff", self_handle, desiredAccuracyInMeters, updateDistanceInMeters); }
 void LocationService_Get_Custom_PropLastData(intptr_t returnValue, int64_t self_handle, int64_t *exception) { ENTER("pl", returnValue, self_handle); }
-int32_t Material_CUSTOM_FindPass(intptr_t self, const char16_t *ptr___00, int64_t *exception) { ENTER("ps", self, ptr___00); return queued_value; }
+int32_t Material_CUSTOM_FindPass(intptr_t self, const char16_t *ptr_passName, int64_t *exception) { ENTER("ps", self, ptr_passName); return queued_value; }
 char16_t *Material_CUSTOM_GetTag(intptr_t self, const char16_t *tagPtr, int32_t searchFallbacks, const char16_t *defaultValuePtr, int64_t *exception) { ENTER("psis", self, tagPtr, searchFallbacks, defaultValuePtr); return queued_text_copy(); }
 void Material_CUSTOM_Lerp(intptr_t self, intptr_t start, intptr_t end, float t, int64_t *exception) { ENTER("pppf", self, start, end, t); }
 int32_t Material_Get_Custom_PropGlobalIlluminationFlags(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
@@ -453,7 +453,7 @@ int32_t Mathf_CUSTOM_ClosestPowerOfTwo(int32_t paramValue, int64_t *exception) {
 int32_t Mathf_CUSTOM_NextPowerOfTwo(int32_t paramValue, int64_t *exception) { ENTER("i", paramValue); return queued_value; }
 void Matrix4x4_CUSTOM_INTERNAL_CALL_TRS(intptr_t pos, intptr_t q, intptr_t s, intptr_t paramValue, int64_t *exception) { ENTER("pppp", pos, q, s, paramValue); }
 int32_t Matrix4x4_Get_Custom_PropIsIdentity(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
-int32_t Mesh_CUSTOM_GetBlendShapeIndex(intptr_t self, const char16_t *ptr___00, int64_t *exception) { ENTER("ps", self, ptr___00); return queued_value; }
+int32_t Mesh_CUSTOM_GetBlendShapeIndex(intptr_t self, const char16_t *ptr_blendShapeName, int64_t *exception) { ENTER("ps", self, ptr_blendShapeName); return queued_value; }
 int32_t Mesh_Get_Custom_PropCanAccess(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t Mesh_Get_Custom_PropIsReadable(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t Microphone_CUSTOM_IsRecording(const char16_t *deviceName_native, int64_t *exception) { ENTER("s", deviceName_native); return queued_value; }
@@ -540,7 +540,7 @@ int32_t Playables_CUSTOM_INTERNAL_CALL_ConnectInternal(intptr_t source, intptr_t
 float PlayerPrefs_CUSTOM_GetFloat(const char16_t *keyPtr, float defaultValue, int64_t *exception) { ENTER("sf", keyPtr, defaultValue); return queued_real; }
 int32_t PlayerPrefs_CUSTOM_HasKey(const char16_t *key_, int64_t *exception) { ENTER("s", key_); return queued_value; }
 int32_t PlayerPrefs_CUSTOM_TrySetFloat(const char16_t *keyPtr, float paramValue, int64_t *exception) { ENTER("sf", keyPtr, paramValue); return queued_value; }
-int32_t ProceduralMaterial_CUSTOM_GetProceduralEnum(intptr_t self, const char16_t *ptr___00, int64_t *exception) { ENTER("ps", self, ptr___00); return queued_value; }
+int32_t ProceduralMaterial_CUSTOM_GetProceduralEnum(intptr_t self, const char16_t *ptr_inputName, int64_t *exception) { ENTER("ps", self, ptr_inputName); return queued_value; }
 int32_t ProceduralMaterial_Get_Custom_PropAnimationUpdateRate(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t ProceduralMaterial_Get_Custom_PropCacheSize(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int32_t ProceduralMaterial_Get_Custom_PropIsCachedDataAvailable(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
@@ -708,7 +708,7 @@ int32_t Texture_Get_Custom_PropFilterMode(intptr_t self, int64_t *exception) { E
 int32_t Texture_Get_Custom_PropWrapMode(intptr_t self, int64_t *exception) { ENTER("p", self); return queued_value; }
 int64_t Tile_CUSTOM_GetAllSecondaryTiles(int64_t *exception) { ENTER(""); return queued_value; }
 char16_t *Tile_CUSTOM_GetTemplate(int32_t templ, int64_t *exception) { ENTER("i", templ); return queued_text_copy(); }
-int32_t Toast_CUSTOM_CreateToastImageAndText(const char16_t *ptr___00, const char16_t *ptr___01, int64_t *exception) { ENTER("ss", ptr___00, ptr___01); return queued_value; }
+int32_t Toast_CUSTOM_CreateToastImageAndText(const char16_t *ptr_image, const char16_t *ptr_text, int64_t *exception) { ENTER("ss", ptr_image, ptr_text); return queued_value; }
 int32_t Toast_CUSTOM_CreateToastXml(const char16_t *xml_ptr, int64_t *exception) { ENTER("s", xml_ptr); return queued_value; }
 char16_t *Toast_CUSTOM_GetArguments(int32_t id, int64_t *exception) { ENTER("i", id); return queued_text_copy(); }
 char16_t *Toast_CUSTOM_GetTemplate(int32_t templ, int64_t *exception) { ENTER("i", templ); return queued_text_copy(); }
